@@ -9,6 +9,6 @@ void Print()
         Console.WriteLine(key + ": " + mgr.GetI18NString(key));
 }
 Print();
-CultureInfo.CurrentCulture = new CultureInfo(args[0]);
+CultureInfo.CurrentUICulture = new CultureInfo(args[0]);
 mgr.ChangeUICulture();
 Print();

@@ -15,18 +15,19 @@ public class GlobalizationResourceMgrTests
     [Fact]
     public void GetI18NStringGivesStringOrKey()
     {
-        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+        CultureInfo.CurrentUICulture = CultureInfo.InvariantCulture;
         m_Mgr.ChangeUICulture();
         Assert.Equal("Cancel", m_Mgr.GetI18NString("BtnCancel"));
         Assert.Equal("NoSuchKey", m_Mgr.GetI18NString("NoSuchKey"));
     }
 
     [Fact]
-    public void ChangeUICultureFollowsCurrentCulture()
+    public void ChangeUICultureFollowsCurrentUICulture()
     {
         CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+        CultureInfo.CurrentUICulture = CultureInfo.InvariantCulture;
         m_Mgr.ChangeUICulture();
-        CultureInfo.CurrentCulture = new CultureInfo("fr");
+        CultureInfo.CurrentUICulture = new CultureInfo("fr");
         Assert.Equal("Cancel", m_Mgr.GetI18NString("BtnCancel"));
         m_Mgr.ChangeUICulture();
         Assert.Equal("Annuler", m_Mgr.GetI18NString("BtnCancel"));

@@ -24,7 +24,7 @@ namespace LinkResourceLibrary
         // Singleton pattern implementation
         private GlobalizationResourceMgr()
         {
-            m_CultureInfo = CultureInfo.CurrentCulture;
+            m_CultureInfo = CultureInfo.CurrentUICulture;
             m_ResrMgr = new ResourceManager(m_strBaseName, Assembly.GetExecutingAssembly());
         }
 
@@ -49,7 +49,7 @@ namespace LinkResourceLibrary
 
         public void ChangeUICulture()
         {
-            m_CultureInfo = CultureInfo.CurrentCulture;
+            m_CultureInfo = CultureInfo.CurrentUICulture;
         }
     }
 }
