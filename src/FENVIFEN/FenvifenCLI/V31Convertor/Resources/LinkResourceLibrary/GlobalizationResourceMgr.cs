@@ -40,8 +40,7 @@ namespace LinkResourceLibrary
 
         public string GetI18NString(string key)
         {
-            string strReturnValue = string.Empty;
-            strReturnValue = m_ResrMgr.GetString(key, m_CultureInfo);
+            string strReturnValue = m_ResrMgr.GetString(key, m_CultureInfo);
             if (strReturnValue == null)
                 strReturnValue = key;
             return strReturnValue;
